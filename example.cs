@@ -1,5 +1,4 @@
 #:project src/CatNapPlushie.csproj
-// The start: does the host's part, then prints the registered scrap.
 using BepInEx;
 using LethalLib.Modules;
 using UnityEngine;

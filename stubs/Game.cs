@@ -17,7 +17,6 @@ namespace UnityEngine
 
     public class GameObject : Object
     {
-        // Calls the private Awake, as Unity does.
         public T AddComponent<T>() where T : MonoBehaviour, new()
         {
             T component = new T();

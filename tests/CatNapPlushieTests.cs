@@ -10,7 +10,7 @@ public class CatNapPlushieTests
     {
         var folder = Directory.CreateTempSubdirectory().CreateSubdirectory("CatNapPlushie");
         Paths.PluginPath = folder.Parent.FullName;
-        File.WriteAllText(Path.Combine(folder.FullName, "catnapassets"), bundle);
+        if (bundle != null) File.WriteAllText(Path.Combine(folder.FullName, "catnapassets"), bundle);
         Items.scrapItems.Clear();
         new GameObject().AddComponent<CatNapPlushie.CatNapPlushie>();
     }
@@ -25,10 +25,12 @@ public class CatNapPlushieTests
         Assert.Contains(item.spawnPrefab, Utilities.prefabsToFix);
     }
 
-    [Fact]
-    public void BundleWithoutThePlushieRegistersNothing()
+    [Theory]
+    [InlineData("Other\n")]
+    [InlineData(null)]
+    public void MissingPlushieOrBundleRegistersNothing(string bundle)
     {
-        Start("Other\n");
+        Start(bundle);
         Assert.Empty(Items.scrapItems);
     }
 }

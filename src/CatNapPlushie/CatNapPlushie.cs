@@ -28,6 +28,7 @@ namespace CatNapPlushie
             Instance = this;
 
             LoadAssetBundle();
+            if (assetBundle == null) return;
             // The bundle must hold an Item asset named exactly as NAME; if none is found, nothing
             // is registered.
             Item loadedItem = assetBundle.LoadAsset<Item>(NAME);
