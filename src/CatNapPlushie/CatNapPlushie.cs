@@ -54,11 +54,11 @@ namespace CatNapPlushie
         {
             string assetDir = BepInEx.Paths.PluginPath;
             // The bundle is expected at the plugin folder plus CatNapPlushie/catnapassets.
-            string sAssemblyLocation = Path.Combine(assetDir, NAME, "catnapassets");
-            assetBundle = AssetBundle.LoadFromFile(sAssemblyLocation);
+            string bundlePath = Path.Combine(assetDir, NAME, "catnapassets");
+            assetBundle = AssetBundle.LoadFromFile(bundlePath);
             if (assetBundle == null)
             {
-                Logger.LogError("Failed to load AssetBundle from path: " + sAssemblyLocation);
+                Logger.LogError("Failed to load AssetBundle from path: " + bundlePath);
                 return;
             }
 
