@@ -52,9 +52,8 @@ namespace CatNapPlushie
 
         void LoadAssetBundle()
         {
-            string assetDir = BepInEx.Paths.PluginPath;
             // The bundle is expected at the plugin folder plus CatNapPlushie/catnapassets.
-            string bundlePath = Path.Combine(assetDir, NAME, "catnapassets");
+            string bundlePath = Path.Combine(BepInEx.Paths.PluginPath, NAME, "catnapassets");
             assetBundle = AssetBundle.LoadFromFile(bundlePath);
             if (assetBundle == null)
             {
